@@ -90,5 +90,27 @@ namespace OFPHANCAGLMHOFIHONKCFGEKFOLEGPBCBDHB
             }
             return false;
         }
+
+        internal static byte[] WHiY0G2iU = new byte[0];
+
+        internal static byte[] HZBkE80r9 = new byte[0];
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static SymmetricAlgorithm HBOJAEGEGCBKADDCJKEHBAEKOMPHICMJEPIC()
+        {
+            return new RijndaelManaged();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static string ONPABJAOEIGDEHMFNLLHIGDBKPCIOPHIGELB(Assembly assembly)
+        {
+            return assembly.Location;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static byte[] MJIGCPFNNKGADGELNOPFEOKJBEOPBNBJPBDC(string path)
+        {
+            return File.ReadAllBytes(path);
+        }
     }
 }
